@@ -1,4 +1,4 @@
-// Stands in for the Unity engine, which hosts this asset: only the types this code uses.
+// Stands in for the Unity engine: only the types this code uses.
 namespace UnityEngine
 {
 	public class ScriptableObject
